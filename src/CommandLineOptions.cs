@@ -1,0 +1,13 @@
+using System;
+
+namespace us
+{
+	/// <summary>
+	/// Serializable lets the options object be serialized; the empty body adds nothing to the
+	/// inherited parsing.
+	/// </summary>
+	[Serializable]
+	public class CommandLineOptions : Boo.Lang.Useful.CommandLine.AbstractCommandLine	
+	{
+	}
+}
