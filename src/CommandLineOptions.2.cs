@@ -2,14 +2,19 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Boo.Lang;
-using UnityScript.Lang;
 using Boo.Lang.Useful.CommandLine;
 
 namespace us {
-  [Serializable()]
   public partial class CommandLineOptions : AbstractCommandLine {
     [Serializable()]
     internal sealed partial class TrimmedItemsGenerator : GenericGenerator<string> {
+      private ListArgument _parent;
+      public TrimmedItemsGenerator(ListArgument parent) {
+        _parent = parent;
+      }
+      public override IEnumerator<string> GetEnumerator() {
+        return new Enumerator(_parent);
+      }
       [Serializable()]
       internal class Enumerator : System.Collections.Generic.IEnumerator<string>, System.ICloneable, System.IDisposable {
         private ListArgument _parent;

@@ -7,7 +7,7 @@ namespace us
 	/// inherited parsing.
 	/// </summary>
 	[Serializable]
-	public class CommandLineOptions : Boo.Lang.Useful.CommandLine.AbstractCommandLine	
+	public partial class CommandLineOptions : Boo.Lang.Useful.CommandLine.AbstractCommandLine	
 	{
 	}
 }

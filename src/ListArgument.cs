@@ -1,0 +1,5 @@
+namespace us {
+  public class ListArgument {
+    public string Text { get; set; }
+  }
+}
