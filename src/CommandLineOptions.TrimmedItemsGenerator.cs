@@ -16,7 +16,7 @@ namespace us {
         return new Enumerator(_parent);
       }
       [Serializable()]
-      internal class Enumerator : System.Collections.Generic.IEnumerator<string>, System.ICloneable, System.IDisposable {
+      internal class Enumerator : IEnumerator<string>, ICloneable, IDisposable {
         private ListArgument _parent;
         private IEnumerator<string> _enumerator;
         private string _current;
@@ -28,7 +28,7 @@ namespace us {
         public virtual void Reset() {
           // Re-splits the parent's current Text on every reset, so edits made to Text since
           // construction show up. Empty text still yields one empty item.
-          _enumerator = ((System.Collections.Generic.IEnumerable<string>)_parent.Text.Split(new char[] { ',' })).GetEnumerator();
+          _enumerator = ((IEnumerable<string>)_parent.Text.Split(',')).GetEnumerator();
         }
         object System.Collections.IEnumerator.Current { get { return _current; } }
         /// <summary>
