@@ -37,9 +37,8 @@ namespace us {
         public virtual string Current { get { return _current; } }
         public virtual bool MoveNext() {
           if (_enumerator.MoveNext()) {
-            string arg = _enumerator.Current;
             // "a , b" yields "a" then "b".
-            _current = arg.Trim();
+            _current = _enumerator.Current.Trim();
             return true;
           } else {
             return false;
